@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// instantiations so ahead-of-time compilation emits code for them and visual scripts can call
     /// them at runtime without reflection failing.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// Preserve keeps this method, and the operator and invoker code it references, from being

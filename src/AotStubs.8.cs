@@ -19,8 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// [Preserve] on the class and on each method asks Unity's linker to keep them during code
     /// stripping, which otherwise drops members with no visible caller.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The body uses UnityEngine.Object, not the type in the method name. C# operators are

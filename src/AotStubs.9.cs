@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// members that static analysis finds unreferenced.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub follows one pattern: the name is Namespace_Type_operator, and the body

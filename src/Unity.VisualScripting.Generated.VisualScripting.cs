@@ -2,7 +2,6 @@
 #pragma warning disable CS0108
 namespace Unity.VisualScripting.Generated.Aot
 {
-	[UnityEngine.Scripting.Preserve]
 	public partial class AotStubs
 	{
 		/// <summary>
