@@ -20,9 +20,9 @@ namespace UnityEngine
         public static bool operator !=(Object x, Object y) => !(x == y);
 
         /// <summary>
-        /// Whether the object is there, that is not null.
+        /// Whether the object is there, that is not equal to null.
         /// </summary>
-        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
+        public static implicit operator bool(Object exists) => exists != null;
 
         public override bool Equals(object other) => base.Equals(other);
 
