@@ -26,13 +26,13 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// reaches the operator through this invoker at runtime, and a build cannot create a
 			// generic instantiation it never compiled. The type arguments must match the
 			// operator's signature: two UnityEngine.Object parameters and a bool result.
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			// The target is null because the operator is static. Calling the two-argument overload
 			// makes sure that path is compiled too.
-			mi.Invoke(null,a,b);
+			invoker.Invoke(null,a,b);
 			// The no-argument Invoke overload is a separate method on the invoker, so it is called
 			// as well to keep it in the build.
-			mi.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void E_WasteWaveEvent_op_Implicit() {
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool r0 = (bool) a;
 			// One type argument fewer than the comparison stubs, because the conversion takes one
 			// object and returns a bool.
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Every component gets its own equality, inequality and implicit-bool stub. Each of them
@@ -64,503 +64,503 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// This uses the same closed generic type as the inequality stubs. A repeat
 			// instantiation costs nothing extra, and each stub stays self-contained if others are
 			// removed.
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void E_WasteWaveEvent_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Building_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Building_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Building_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BuilderAnimationController_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BuilderAnimationController_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BuilderAnimationController_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void InfiniteScrollSprite_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void InfiniteScrollSprite_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void InfiniteScrollSprite_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShadowDisplacement_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShadowDisplacement_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShadowDisplacement_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShadowDisplay_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShadowDisplay_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShadowDisplay_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BtnSaver_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BtnSaver_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BtnSaver_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataManager_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataManager_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataManager_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataSaver_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataSaver_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataSaver_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataUi_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataUi_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameDataUi_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Scroll_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Scroll_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Scroll_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Builder_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Builder_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Builder_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void NewBehaviourScript_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void NewBehaviourScript_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void NewBehaviourScript_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unlock_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unlock_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unlock_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void DialogueCall_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void DialogueCall_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void DialogueCall_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShowDialogue_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShowDialogue_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void ShowDialogue_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Speech_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Speech_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Speech_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TutorialSteps_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TutorialSteps_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TutorialSteps_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Cloudspawning_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Cloudspawning_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Cloudspawning_op_Inequality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a != b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void PrefabMover_op_Implicit() {
 			UnityEngine.Object a = default;
 			bool r0 = (bool) a;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void PrefabMover_op_Equality() {
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			bool r0 = a == b;
-			var mi = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-			mi.Invoke(null,a,b);
-			mi.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null,a,b);
+			invoker.Invoke(null);
 		}
 	}
 }
