@@ -27,14 +27,14 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             // The invoker is typed on UnityEngine.Object rather than GameManager because the
             // operator is declared there. Naming GameManager would produce an instantiation the
             // graph never asks for. null fills the target slot because the operator is static.
-            g_s_1.Invoke(null, arg_target_0);
+            invoker.Invoke(null, arg_target_0);
             // The call without operands is written out as well, so this shape is also compiled
             // against the same type arguments.
-            g_s_1.Invoke(null);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -58,11 +58,11 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             // Equality and inequality share this invoker shape because both operators take two
             // UnityEngine.Object operands and return bool.
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -82,11 +82,11 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             // Same (Object, Object, bool) shape as the equality stub, with the operands passed in
             // left-then-right order.
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -104,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -163,9 +163,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -241,9 +241,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -470,9 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -547,9 +547,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -604,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -621,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -641,9 +641,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -661,9 +661,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -679,9 +679,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -719,9 +719,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -736,9 +736,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -756,9 +756,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -776,9 +776,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -793,9 +793,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -813,9 +813,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -833,9 +833,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -851,9 +851,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -871,9 +871,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -891,9 +891,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -908,9 +908,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -928,9 +928,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -948,9 +948,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -965,9 +965,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -985,9 +985,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1005,9 +1005,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1022,9 +1022,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1042,9 +1042,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1062,9 +1062,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1079,9 +1079,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1099,9 +1099,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1119,9 +1119,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 != arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1136,9 +1136,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t1 = (bool)arg_target_0;
             
             // shims
-            var g_s_1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_1.Invoke(null, arg_target_0);
-            g_s_1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_target_0);
+            invoker.Invoke(null);
         }
 		
         /// <summary>
@@ -1156,9 +1156,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool t2 = arg_left_0 == arg_right_0;
             
             // shims
-            var g_s_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            g_s_2.Invoke(null, arg_left_0, arg_right_0);
-            g_s_2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg_left_0, arg_right_0);
+            invoker.Invoke(null);
         }
     }
 }
