@@ -26,13 +26,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The closed generic type with two UnityEngine.Object arguments and a Boolean result
             // must be spelled out in code. Ahead-of-time compilation cannot create a generic
             // instantiation at run time that was never written in source.
-            var staticFunctionInvoker8 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             // The overload that takes the target and a list of arguments is named here. It is the
             // form a graph uses when it passes both operands.
-            staticFunctionInvoker8.Invoke(default(object),(object)param0,(object)param1);
+            invoker.Invoke(default(object),param0,param1);
             // The overload that takes only the target is named as well, so both Invoke entry
             // points of this instantiation are kept.
-            staticFunctionInvoker8.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Truth-test stubs have the same shape as the equality ones, but they use the one-argument
@@ -50,13 +50,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // This invoker takes one UnityEngine.Object argument and returns a Boolean, which
             // matches the operator's signature. If the type arguments and the operator's signature
             // drift apart, the instantiation a graph looks up will not have been compiled.
-            var staticFunctionInvoker16 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             // The overload that takes the target and the argument, which a graph uses to pass the
             // object under test.
-            staticFunctionInvoker16.Invoke(default(object),(object)param0);
+            invoker.Invoke(default(object),param0);
             // The overload that takes only the target, kept alongside the other so both entry
             // points survive stripping.
-            staticFunctionInvoker16.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The equality stub references the == operator in the same way the inequality stub
@@ -74,11 +74,11 @@ namespace Unity.VisualScripting.Generated.Aot
             bool ret0 = (param0 == param1);
             // The invoker has the same generic shape as the inequality invoker. A separate
             // variable is declared so each stub stands on its own.
-            var staticFunctionInvoker18 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker18.Invoke(default(object),(object)param0,(object)param1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
             // Both Invoke overloads are named in every stub, so each stub can be removed alone
             // without losing an entry point another stub relies on.
-            staticFunctionInvoker18.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Every type keeps its own three stubs, even though each body references only
@@ -90,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker19 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker19.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker19.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Only the method name changes from the truth-test stub above. The body is the same, which
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // the result.
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker28 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker28.Invoke(default(object),(object)param0);
-            staticFunctionInvoker28.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The equality stub follows the same layout, two null operands and both Invoke overloads.
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker30 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker30.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker30.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Inequality completes the set of three operators kept for this type.
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker31 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker31.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker31.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The type name is used as it stands in the method name. The method name only labels the
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The truth test on a null operand gives false, and ret0 only holds the value so the
             // call is not an unused expression.
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker40 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker40.Invoke(default(object),(object)param0);
-            staticFunctionInvoker40.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The same equality shape as above.
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker42 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker42.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker42.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The same inequality shape as above.
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker43 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker43.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker43.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs that follow for this type match the earlier ones line for line.
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker52 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker52.Invoke(default(object),(object)param0);
-            staticFunctionInvoker52.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Equality for this type references the same engine operator.
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker54 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker54.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker54.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Inequality for this type references the same engine operator.
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker55 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker55.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker55.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type again match the earlier ones line for line.
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker64 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker64.Invoke(default(object),(object)param0);
-            staticFunctionInvoker64.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void UIdetection_op_Equality()
@@ -232,9 +232,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker66 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker66.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker66.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void UIdetection_op_Inequality()
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker67 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker67.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker67.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Truth-test stub for this type. The body is the same as the earlier ones.
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker76 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker76.Invoke(default(object),(object)param0);
-            staticFunctionInvoker76.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void UnlockPages_op_Equality()
@@ -264,9 +264,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker78 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker78.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker78.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void UnlockPages_op_Inequality()
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker79 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker79.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker79.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker88 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker88.Invoke(default(object),(object)param0);
-            staticFunctionInvoker88.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void FishMouvement_op_Equality()
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker90 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker90.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker90.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void FishMouvement_op_Inequality()
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker91 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker91.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker91.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker100 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker100.Invoke(default(object),(object)param0);
-            staticFunctionInvoker100.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void FishSpawner_op_Equality()
@@ -328,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker102 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker102.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker102.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void FishSpawner_op_Inequality()
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker103 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker103.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker103.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker112 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker112.Invoke(default(object),(object)param0);
-            staticFunctionInvoker112.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void LetterSequence_op_Equality()
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker114 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker114.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker114.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void LetterSequence_op_Inequality()
@@ -370,9 +370,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker115 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker115.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker115.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The type name is kept exactly as it stands, underscores included. This stub has the same
@@ -383,9 +383,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker124 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker124.Invoke(default(object),(object)param0);
-            staticFunctionInvoker124.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_DebugProjectAnalyzer_op_Equality()
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker126 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker126.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker126.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_DebugProjectAnalyzer_op_Inequality()
@@ -403,9 +403,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker127 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker127.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker127.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -415,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker136 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker136.Invoke(default(object),(object)param0);
-            staticFunctionInvoker136.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_DisplayDateTime_op_Equality()
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker138 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker138.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker138.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_DisplayDateTime_op_Inequality()
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker139 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker139.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker139.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -447,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker148 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker148.Invoke(default(object),(object)param0);
-            staticFunctionInvoker148.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_FullReset_op_Equality()
@@ -457,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker150 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker150.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker150.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_FullReset_op_Inequality()
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker151 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker151.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker151.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker160 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker160.Invoke(default(object),(object)param0);
-            staticFunctionInvoker160.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_CameraCinematique_op_Equality()
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker162 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker162.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker162.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_CameraCinematique_op_Inequality()
@@ -499,9 +499,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker163 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker163.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker163.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker172 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker172.Invoke(default(object),(object)param0);
-            staticFunctionInvoker172.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_TimeManager_op_Equality()
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker174 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker174.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker174.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void J_TimeManager_op_Inequality()
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker175 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker175.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker175.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker184 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker184.Invoke(default(object),(object)param0);
-            staticFunctionInvoker184.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void LoadManager_op_Equality()
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker186 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker186.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker186.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void LoadManager_op_Inequality()
@@ -563,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker187 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker187.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker187.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker196 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker196.Invoke(default(object),(object)param0);
-            staticFunctionInvoker196.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void ScreenNo_op_Equality()
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker198 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker198.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker198.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void ScreenNo_op_Inequality()
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker199 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker199.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker199.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker208 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker208.Invoke(default(object),(object)param0);
-            staticFunctionInvoker208.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void AffichageSettingUI_op_Equality()
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker210 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker210.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker210.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void AffichageSettingUI_op_Inequality()
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker211 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker211.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker211.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -639,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker220 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker220.Invoke(default(object),(object)param0);
-            staticFunctionInvoker220.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void ControlManager_op_Equality()
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker222 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker222.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker222.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void ControlManager_op_Inequality()
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker223 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker223.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker223.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// The three stubs for this type repeat the same pattern.
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker232 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker232.Invoke(default(object),(object)param0);
-            staticFunctionInvoker232.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void ControlSettingUI_op_Equality()
@@ -681,9 +681,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker234 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker234.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker234.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         [Preserve]
         public static void ControlSettingUI_op_Inequality()
@@ -691,9 +691,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 != param1);
-            var staticFunctionInvoker235 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker235.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker235.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// Only the truth-test and equality stubs are listed for this type. No inequality stub
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param0 = default(UnityEngine.Object);
             bool ret0 = (bool)(param0);
-            var staticFunctionInvoker244 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker244.Invoke(default(object),(object)param0);
-            staticFunctionInvoker244.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0);
+            invoker.Invoke(default(object));
         }
         /// <summary>
         /// This is the last stub in the class. Its body matches the other equality stubs.
@@ -717,9 +717,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default(UnityEngine.Object);
             UnityEngine.Object param1 = default(UnityEngine.Object);
             bool ret0 = (param0 == param1);
-            var staticFunctionInvoker246 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
-            staticFunctionInvoker246.Invoke(default(object),(object)param0,(object)param1);
-            staticFunctionInvoker246.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
+            invoker.Invoke(default(object),param0,param1);
+            invoker.Invoke(default(object));
         }
     }
 }
