@@ -696,8 +696,8 @@ namespace Unity.VisualScripting.Generated.Aot
             invoker.Invoke(default(object));
         }
         /// <summary>
-        /// Only the truth-test and equality stubs are listed for this type. No inequality stub
-        /// follows within this class.
+        /// Only the truth-test and equality stubs of this type are in this file. Its inequality
+        /// stub opens AotStubs.HomeMenuToLudiqScriptableObject.cs.
         /// </summary>
         [Preserve]
         public static void HomeMenu_op_Implicit()
@@ -709,7 +709,7 @@ namespace Unity.VisualScripting.Generated.Aot
             invoker.Invoke(default(object));
         }
         /// <summary>
-        /// This is the last stub in the class. Its body matches the other equality stubs.
+        /// This is the last stub in this file. Its body matches the other equality stubs.
         /// </summary>
         [Preserve]
         public static void HomeMenu_op_Equality()
